@@ -1,0 +1,10 @@
+namespace obvoNo.Interfaces
+{
+	public interface IEConAuthentication
+	{
+		string Xml
+		{
+			get;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace obvoNo.Interfaces
+{
+    public interface IEConOutput
+    {
+        string Generate(IEConDocument Document);
+    }
+}

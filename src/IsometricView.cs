@@ -1,0 +1,10 @@
+namespace obvoNo.Interfaces
+{
+    public enum IsometricView
+    {
+        Undefined,
+        Front,
+        Right,
+        Top
+    }
+}

@@ -1,0 +1,11 @@
+namespace obvoNo.Interfaces
+{
+    public enum MDRelationAction
+    {
+        Undefined,
+        FillForeignFields,
+        InsertNotExisting,
+        InsertUpdate,
+        Replace
+    }
+}

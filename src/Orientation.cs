@@ -1,0 +1,9 @@
+namespace obvoNo.Interfaces
+{
+    public enum Orientation
+    {
+        Undefined,
+        Cartesian,
+        Device
+    }
+}

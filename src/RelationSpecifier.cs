@@ -1,0 +1,13 @@
+namespace obvoNo.Interfaces
+{
+    public enum RelationSpecifier
+    {
+        Undefined,
+        Width,
+        Height,
+        Length,
+        X,
+        Y,
+        Z
+    }
+}

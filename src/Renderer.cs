@@ -1,0 +1,4 @@
+namespace obvoNo.Interfaces
+{
+    public delegate void Renderer(IElementXD objElement, IContextXD objContext);
+}

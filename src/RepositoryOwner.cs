@@ -1,0 +1,10 @@
+namespace obvoNo.Interfaces
+{
+    public enum RepositoryOwner
+    {
+        BackOffice,
+        FrontOffice,
+        RequestBackOffice,
+        RequestFrontOffice
+    }
+}

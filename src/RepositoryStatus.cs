@@ -1,0 +1,13 @@
+namespace obvoNo.Interfaces
+{
+    public enum RepositoryStatus
+    {
+        New,
+        ToBeProcessed,
+        Sent,
+        Processed,
+        Cancelled,
+        Closed,
+        Failed
+    }
+}

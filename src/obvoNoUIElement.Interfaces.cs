@@ -1,0 +1,11 @@
+namespace obvoNo.Interfaces
+{
+    public interface IEConUIElement
+    {
+        bool Expanded
+        {
+            get;
+            set;
+        }
+    }
+}
