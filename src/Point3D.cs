@@ -40,6 +40,7 @@ namespace obvoNo.Interfaces
                 }
                 catch
                 {
+                    mX = mY = mZ = 0;
                 }
             }
         }

@@ -37,6 +37,7 @@ namespace obvoNo.Interfaces
                 }
                 catch
                 {
+                    mWidth = mHeight = mLength = 0;
                 }
             }
         }

@@ -1,0 +1,9 @@
+namespace obvoNo.Interfaces
+{
+    /// <summary>
+    /// The measurement of a diagram element
+    /// </summary>
+    public class Measurement
+    {
+    }
+}
