@@ -177,11 +177,11 @@ namespace obvoNo.Interfaces
 
         private static ObvoNoValueType[] saenuObvoNoOptionAttributeTypes = new ObvoNoValueType[] {
             ObvoNoValueType.String, ObvoNoValueType.String, ObvoNoValueType.Boolean, ObvoNoValueType.String,
-            ObvoNoValueType.Boolean, ObvoNoValueType.Boolean
+            ObvoNoValueType.Boolean, ObvoNoValueType.Boolean, ObvoNoValueType.Boolean
         };
 
         private static object[] saobjObvoNoDefaultOptionAttributeValues = new object[] { string.Empty, string.Empty, true,
-            string.Empty, true, false };
+            string.Empty, true, false, true };
 
         private static string[] sastrObvoNoMemberAttributeNames = new string[] { "column", "constant", "default", "enabled", "fieldfilter", "fieldid",
 			"filter", "filteron", "id", "label", "length", "mandatory", "previous", "repeat", "store", "style", "tableid", "type", "visible", "options",

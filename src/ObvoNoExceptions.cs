@@ -123,6 +123,13 @@ namespace obvoNo.Interfaces
         protected ObvoNoNullDataException(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            menuDataError = (ObvoNoDataError)info.GetValue("DataError", typeof(ObvoNoDataError));
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("DataError", menuDataError);
         }
 
         public ObvoNoDataError DataError

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 
 namespace obvoNo.Interfaces
@@ -33,9 +34,9 @@ namespace obvoNo.Interfaces
                     string[] astrValues = strValue.Split(SPLITTER);
                     if (astrValues.Length == 3)
                     {
-                        mX = float.Parse(astrValues[0]);
-                        mY = float.Parse(astrValues[1]);
-                        mZ = float.Parse(astrValues[2]);
+                        mX = float.Parse(astrValues[0], CultureInfo.InvariantCulture);
+                        mY = float.Parse(astrValues[1], CultureInfo.InvariantCulture);
+                        mZ = float.Parse(astrValues[2], CultureInfo.InvariantCulture);
                     }
                 }
                 catch
@@ -95,7 +96,7 @@ namespace obvoNo.Interfaces
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Math.Round(mX, 2).GetHashCode() ^ Math.Round(mY, 2).GetHashCode() ^ Math.Round(mZ, 2).GetHashCode();
         }
 
         public bool IsEmpty
@@ -117,7 +118,7 @@ namespace obvoNo.Interfaces
 
         public override string ToString()
         {
-            return X + "," + Y + "," + Z;
+            return X.ToString(CultureInfo.InvariantCulture) + "," + Y.ToString(CultureInfo.InvariantCulture) + "," + Z.ToString(CultureInfo.InvariantCulture);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace obvoNo.Interfaces
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Math.Round(mWidth, 2).GetHashCode() ^ Math.Round(mHeight, 2).GetHashCode() ^ Math.Round(mLength, 2).GetHashCode();
         }
 
 

@@ -22,7 +22,7 @@ namespace obvoNo.Interfaces.Tests
         {
             AssertLinedUp(ObvoNoMemberAttributeNames.Count, ObvoNoMemberAttributeTypes, ObvoNoDefaultMemberAttributeValues);
             AssertLinedUp(ObvoNoPaneAttributeNames.Count, ObvoNoPaneAttributeTypes, ObvoNoDefaultPaneAttributeValues);
-            AssertLinedUp((int)ObvoNoOptionAttributesEnum.Valid, ObvoNoOptionAttributeTypes, ObvoNoDefaultOptionAttributeValues);
+            AssertLinedUp(ObvoNoOptionAttributeNames.Count, ObvoNoOptionAttributeTypes, ObvoNoDefaultOptionAttributeValues);
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace obvoNo.Interfaces.Tests
         public void Text_ParsesAndPrintsBack()
         {
             CultureInfo objCulture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 Point3D objPoint = new Point3D("1.5,2,3");

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
 using Xunit;
@@ -43,6 +44,7 @@ namespace obvoNo.Interfaces.Tests
             Assert.True(objSize != new Size3D(2.01f, 3, 4));
             Assert.False(objSize == new Size3D(2, 3.01f, 4));
             Assert.True(objSize.Equals((object)new Size3D(2, 3, 4.004f)));
+            Assert.Contains(new Size3D(2, 3, 4.004f), new HashSet<Size3D> { objSize });
             Assert.False(objSize.Equals("2x3x4"));
         }
     }
