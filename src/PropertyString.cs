@@ -30,8 +30,8 @@ namespace obvoNo.Interfaces
                 if ((pos = propertyString.IndexOf("" + propertySeparator + name + valueSeparator, StringComparison.OrdinalIgnoreCase)) > -1)
                 {
                     pos++;
-                    int separator1 = propertyString.IndexOf(propertySeparator, pos);
-                    result = propertyString.Substring(pos, separator1 - pos);
+                    int nextSeparator = propertyString.IndexOf(propertySeparator, pos);
+                    result = propertyString.Substring(pos, nextSeparator - pos);
 
                     pos = result.IndexOf(valueSeparator);
                     if (pos != -1)
@@ -66,8 +66,8 @@ namespace obvoNo.Interfaces
                 if ((pos = propertyString.IndexOf("" + propertySeparator + name + valueSeparator, StringComparison.OrdinalIgnoreCase)) > -1)
                 {
                     pos++;
-                    int separator1 = propertyString.IndexOf(propertySeparator, pos);
-                    propertyString = propertyString.Substring(0, pos + name.Length + 1) + value + propertyString.Substring(separator1);
+                    int nextSeparator = propertyString.IndexOf(propertySeparator, pos);
+                    propertyString = propertyString.Substring(0, pos + name.Length + 1) + value + propertyString.Substring(nextSeparator);
                 }
                 else
                     propertyString = propertyString + name + valueSeparator + value + propertySeparator;
