@@ -36,7 +36,7 @@ namespace obvoNo.Interfaces
         public const long DEFAULTMEMBERCOLUMNWIDTH = 250;
         public const long DEFAULTVALUECOLUMNWIDTH = 500;
         public const int DEFAULTPAGESIZE = 25;
-        public const int DEFAULTMAXRECORDCOUNT = 2147483647;
+        public const int DEFAULTMAXRECORDCOUNT = int.MaxValue;
         public const int MB = 1048576;
         public const int MAXTUPLESIZE = 8;
     }
